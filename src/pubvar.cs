@@ -367,8 +367,8 @@ public static bool xEnd = false;
     public static int[] grphScores = new int[15];
     public static bool ScoreAlreadySent = false;
 
-   public static string serverBaseAddr = "http://www.lumora-tw.example"; 
-   public static string serverBaseAddrSC = "http://www.lumora-cn.example/portal2"; 
+   public static string serverBaseAddr = "https://www.lumora-tw.example"; 
+   public static string serverBaseAddrSC = "https://www.lumora-cn.example/portal2"; 
    public static string HelpBaseAddr= "http://www2.lumora.example/directions/directions2-cht.php";
     public static string HelpBaseAddrSC = "http://www2.lumora.example/directions/directions2-chs.php";
     

@@ -61,6 +61,8 @@ public class PubvarTests
     {
         Assert.Equal(pubvar.serverBaseAddr + "/testing/loginget5th.php", pubvar.LoginURL);
         Assert.Equal(pubvar.serverBaseAddr + "/VQScore/scoresave10.php", pubvar.SaveScoreURL);
+        Assert.StartsWith("https://", pubvar.serverBaseAddr);
+        Assert.StartsWith("https://", pubvar.serverBaseAddrSC);
     }
 
     [Fact]
